@@ -32,10 +32,13 @@ post "bez oceny" "wybierz ocenę"
 check "job 2: no rating adds nothing" grep -q 'a &amp; b(5)<br></span>' <<< "$page"
 post "" "wybierz ocenę"
 check "job 2: empty text gets the validator's message" grep -q '"RequiredFieldValidator1" style="color:Red;">Wpisz' <<< "$page"
+(for i in $(seq 100); do post "razem $i" 3 & done; wait)
+check "job 2: comments posted at once are all shown and saved" \
+    test "$(curl -s $url | grep -o 'razem [0-9]*(3)' | sort -u | wc -l)$(grep -o 'razem' 'd:\Opinie.XML' | wc -l)" = 100100
 stop
 start
 page=$(curl -sf $url)
-check "job 3: comments kept after a restart" grep -q 'Ładny rysunek(4)<br>a &amp; b(5)<br></span>' <<< "$page"
+check "job 3: comments kept after a restart" grep -q 'Ładny rysunek(4)<br>a &amp; b(5)<br>razem' <<< "$page"
 trap - EXIT
 stop
 echo "$passed passed, $failed failed"

@@ -17,6 +17,7 @@ namespace KomentarzePodRysunkiem
         void wyświetlanieOpini()
         {
             Label3.Text = "";
+            lock (opinie)
             foreach(Opinia o in opinie)
             Label3.Text += Server.HtmlEncode(o.Treść) + "(" + o.Ocena + ")<br>";
         }
@@ -26,7 +27,7 @@ namespace KomentarzePodRysunkiem
             // Index zero is skipped, so stored ratings start at 1 and equal the selected index.
             if (DropDownList1.SelectedIndex <= 0) return;
             Opinia o = new Opinia(TextBox1.Text, DropDownList1.SelectedIndex);
-            opinie.Add(o);
+            lock (opinie) opinie.Add(o);
             wyświetlanieOpini();
             // Each click rewrites the whole file from the shared list, so the file holds every
             // comment so far.

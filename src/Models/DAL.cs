@@ -23,11 +23,14 @@ namespace KomentarzePodRysunkiem.Models
         private const string ścieżkaDoPliku = @"d:\Opinie.XML";
         public static void ZapiszDoPlikuXML(List<Opinia> opinie)
         {
-            XDocument xdoc = new XDocument(
-                new XElement("Opinie",
-                  opinie.Select(opinia => new XElement("Opinia",
-                      new XAttribute("Ocena", opinia.Ocena), opinia.Treść))));
-            xdoc.Save(ścieżkaDoPliku);
+            lock (opinie)
+            {
+                XDocument xdoc = new XDocument(
+                    new XElement("Opinie",
+                      opinie.Select(opinia => new XElement("Opinia",
+                          new XAttribute("Ocena", opinia.Ocena), opinia.Treść))));
+                xdoc.Save(ścieżkaDoPliku);
+            }
         }
         public static List<Opinia> CzytajZPlikuXML()
         {
