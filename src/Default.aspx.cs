@@ -11,7 +11,7 @@ namespace KomentarzePodRysunkiem
         {
             // The list is the one instance stored in Application state, so every visitor reads and
             // appends to the same object.
-            opinie = (List<Opinia>)Application["opinie"];
+            opinie = (List<Opinia>)Application[Global.NazwaZmiennejOpinie];
             wyświetlanieOpini();
         }
         void wyświetlanieOpini()
